@@ -5,8 +5,8 @@ namespace WelteRa.Monetization.AdMob
 {
 
     /// <summary>
-    /// Subscribers can attach to these events, but no shown method invokes them, so handlers never
-    /// run in this build.
+    /// Subscribers attach to these events, and each raise method below invokes its own, so handlers
+    /// run when it is called.
     /// </summary>
     public sealed class AdMobEventManager
     {
@@ -41,48 +41,49 @@ namespace WelteRa.Monetization.AdMob
         #region Public
 
         /// <summary>
-        /// The raise methods have empty bodies and ignore their arguments. Calling them with null
-        /// or any values has no effect and never notifies subscribers.
+        /// Each raise method fires its event with its arguments unchanged. With nobody subscribed,
+        /// a call with null or any values has no effect.
         /// </summary>
         public static void CreateBannerEvent(string adunitID, AdMob.BannerFormat bannerFormat, AdMob.BannerHorizontalAlignment horizontalAlign, AdMob.BannerVerticalAlignment verticalAlign)
         {
+            createBannerEvent?.Invoke(adunitID, bannerFormat, horizontalAlign, verticalAlign);
         }
 
         public static void DestroyBannerEvent(string adUnitID)
         {
-
+            destroyBannerEvent?.Invoke(adUnitID);
         }
 
         public static void LoadInterstitialEvent(string adunitID)
         {
-
+            loadInterstitialEvent?.Invoke(adunitID);
         }
 
         public static void ShowInterstitialEvent()
         {
-
+            showInterstitialEvent?.Invoke();
         }
 
         public static void OnAdReceivedEvent(string sender, string args)
         {
-
+            onAdReceivedEvent?.Invoke(sender, args);
         }
         public static void OnFailedToReceiveAdEvent(string sender, string args)
         {
-
+            onFailedToReceiveAdEvent?.Invoke(sender, args);
         }
 
         public static void OnDismissingOverlayEvent(string sender, string args)
         {
-
+            onDismissingOverlayEvent?.Invoke(sender, args);
         }
 
         /// <summary>
-        /// The exception is neither logged nor rethrown, so errors passed here are dropped.
+        /// The exception is neither logged nor rethrown, but handed to the subscribers of adMobErrorEvent.
         /// </summary>
         public static void AdMobErrorEvent(string message, Exception e)
         {
-
+            adMobErrorEvent?.Invoke(message, e);
         }
 
         #endregion
