@@ -3,7 +3,7 @@ using UnityEngine;
 namespace WelteRa.Monetization.AdMob
 {
     /// <summary>
-    /// Every method only logs a fixed message, and no ad is requested or shown.
+    /// Every method logs a fixed message and hands its request on to AdMobEventManager.
     /// </summary>
     public sealed class AdMob {
         public enum BannerFormat {
@@ -25,27 +25,34 @@ namespace WelteRa.Monetization.AdMob
             Stretch
         }
 
+        private static string bannerAdUnitID;
+
         /// <summary>
-        /// All four arguments are ignored, so a null or empty ad unit ID passes without error.
+        /// All four arguments are passed on unchecked, so a null or empty ad unit ID passes without error.
         /// </summary>
         public static void CreateBanner(string adUnitID, BannerFormat bannerFormat, BannerHorizontalAlignment horizontalAlign, BannerVerticalAlignment verticalAlign)
         {
             Debug.Log("CreateBanner Fake");
+            bannerAdUnitID = adUnitID;
+            AdMobEventManager.CreateBannerEvent(adUnitID, bannerFormat, horizontalAlign, verticalAlign);
         }
 
         public static void DestroyBanner()
         {
             Debug.Log("DestroyBanner Fake");
+            AdMobEventManager.DestroyBannerEvent(bannerAdUnitID);
         }
 
         public static void LoadInterstitial(string adUnitID)
         {
             Debug.Log("LoadInterstitial Fake");
+            AdMobEventManager.LoadInterstitialEvent(adUnitID);
         }
 
         public static void ShowInterstitial()
         {
             Debug.Log("ShowInterstitial Fake");
+            AdMobEventManager.ShowInterstitialEvent();
         }
     }
 }
